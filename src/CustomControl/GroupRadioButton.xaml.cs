@@ -1,0 +1,29 @@
+using System.Windows;
+using System.Windows.Controls.Primitives;
+
+namespace VeldeVo.CloudComponent.CustomControl
+{
+    using System;
+    using System.Windows.Controls;
+    using System.Windows.Data;
+
+    public class GroupRadioButtonCornerRadiusConverter : IMultiValueConverter
+    {
+        public object Convert(object[] value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            CornerRadius rect = (CornerRadius)value[0];
+            GroupRadioButton border = value[1] as GroupRadioButton;
+            if (border.IsGroupFirst)
+                return new CornerRadius(rect.TopLeft, 0, 0, rect.BottomLeft);
+            if (border.IsGroupLast)
+                return new CornerRadius(0, rect.TopRight, rect.BottomRight, 0);
+
+            return new CornerRadius(0);
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
