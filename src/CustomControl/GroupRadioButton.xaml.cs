@@ -7,6 +7,29 @@ namespace VeldeVo.CloudComponent.CustomControl
     using System.Windows.Controls;
     using System.Windows.Data;
 
+    public class GroupRadioButton : RadioButton
+    {
+        public static readonly DependencyProperty IsGroupFirstProperty =
+            DependencyProperty.Register("IsGroupFirst", typeof(bool), typeof(GroupRadioButton),
+                new PropertyMetadata(false));
+
+        public static readonly DependencyProperty IsGroupLastProperty =
+            DependencyProperty.Register("IsGroupLast", typeof(bool), typeof(GroupRadioButton),
+                new PropertyMetadata(false));
+
+        public bool IsGroupFirst
+        {
+            get => (bool)GetValue(IsGroupFirstProperty);
+            set => SetValue(IsGroupFirstProperty, value);
+        }
+
+        public bool IsGroupLast
+        {
+            get => (bool)GetValue(IsGroupLastProperty);
+            set => SetValue(IsGroupLastProperty, value);
+        }
+    }
+
     public class GroupRadioButtonCornerRadiusConverter : IMultiValueConverter
     {
         public object Convert(object[] value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
