@@ -1,0 +1,6 @@
+namespace VeldeVo.CloudCommon.Model
+{
+    public class MNodeResult
+    {
+    }
+}
