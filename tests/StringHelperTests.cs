@@ -1,0 +1,24 @@
+using System;
+using Xunit;
+
+namespace VeldeVo.CloudComponent.Tests
+{
+    public class StringHelperTests
+    {
+        [Fact]
+        public void FullPinyinKeepsOtherCharactersAndEndsAtBlankText()
+        {
+            Assert.Equal("ZHONGGUOabc", StringHelper.GetPinyin("中国abc"));
+            Assert.Equal("", StringHelper.GetPinyin(""));
+            Assert.Equal("", StringHelper.GetPinyin("  "));
+            Assert.Equal("NVDE", "女的".GetChineseStr());
+            Assert.Throws<NotSupportedException>(() => "a".GetChineseStr());
+        }
+
+        [Fact]
+        public void InitialsKeepOtherCharacters()
+        {
+            Assert.Equal("ZGa", StringHelper.GetFirstPinyin("中国a"));
+        }
+    }
+}
