@@ -220,6 +220,7 @@ namespace VeldeVo.CloudComponent.CustomControl
             if (GetIsDragging(lv))
             {
                 SetIsDragging(lv, false);
+                lv.ReleaseMouseCapture();
                 if (GetPreviewDrag(lv))
                 {
                     lv.SelectedItems.Clear();
