@@ -22,12 +22,19 @@ namespace VeldeVo.CloudComponent
             {
                 for (int i = 0; i < source.Length; i++)
                 {
-                    //把每个文字转换为拼音
-                    ChineseChar chineseChar = new ChineseChar(ptr[i]);
-                    string temp = chineseChar.Pinyins[0];
+                    try
+                    {
+                        //把每个文字转换为拼音
+                        ChineseChar chineseChar = new ChineseChar(ptr[i]);
+                        string temp = chineseChar.Pinyins[0];
 
-                    //把拼音存储到字符里
-                    result += temp.Substring(0, temp.Length - 1);
+                        //把拼音存储到字符里
+                        result += temp.Substring(0, temp.Length - 1);
+                    }
+                    catch
+                    {
+                        result += ptr[i].ToString();
+                    }
                 }
             }
             return result;

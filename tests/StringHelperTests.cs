@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 namespace VeldeVo.CloudComponent.Tests
@@ -12,7 +11,7 @@ namespace VeldeVo.CloudComponent.Tests
             Assert.Equal("", StringHelper.GetPinyin(""));
             Assert.Equal("", StringHelper.GetPinyin("  "));
             Assert.Equal("NVDE", "女的".GetChineseStr());
-            Assert.Throws<NotSupportedException>(() => "a".GetChineseStr());
+            Assert.Equal("NVa1", "女a1".GetChineseStr());
         }
 
         [Fact]
