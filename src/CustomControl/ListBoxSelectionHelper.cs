@@ -99,8 +99,8 @@ namespace VeldeVo.CloudComponent.CustomControl
                                 var container = lv.ItemContainerGenerator.ContainerFromItem(item) as System.Windows.Controls.ListBoxItem;
                                 if (null == container)
                                     continue;
-                                var correcs = Mouse.GetPosition(container);
-                                if (correcs.X >= 0 && correcs.X < container.ActualWidth && correcs.Y >= 0 && correcs.Y < container.ActualHeight)
+                                var position = Mouse.GetPosition(container);
+                                if (position.X >= 0 && position.X < container.ActualWidth && position.Y >= 0 && position.Y < container.ActualHeight)
                                 {
                                     return;
                                 }
@@ -114,9 +114,9 @@ namespace VeldeVo.CloudComponent.CustomControl
                     {
                         foreach (object obj in lv.SelectedItems)
                         {
-                            if (!(lv.ItemContainerGenerator.ContainerFromItem(obj) is System.Windows.Controls.ListBoxItem mouseDownResult1))
+                            if (!(lv.ItemContainerGenerator.ContainerFromItem(obj) is System.Windows.Controls.ListBoxItem container))
                                 continue;
-                            if (mouseDownResult1.DataContext is MNodeResultExt mNode)
+                            if (container.DataContext is MNodeResultExt mNode)
                             {
                                 mNode.IsRenameStatus = false;
                             }
