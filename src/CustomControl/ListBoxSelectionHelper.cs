@@ -131,17 +131,13 @@ namespace VeldeVo.CloudComponent.CustomControl
             if (e.ChangedButton != MouseButton.Left || e.ClickCount != 1)
                 return;
             System.Windows.Controls.ListBox lv = sender as System.Windows.Controls.ListBox;
-            bool result = true;
-            SetIsDragging(lv, result);
-            if (result)
-            {
-                lv.CaptureMouse();
-                lv.SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
-                lv.SelectedItems.Clear();
-                _startPos = e.MouseDevice.GetPosition(lv);
-                _lastPos = _startPos;
-                _selectedItem.Clear();
-            }
+            SetIsDragging(lv, true);
+            lv.CaptureMouse();
+            lv.SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
+            lv.SelectedItems.Clear();
+            _startPos = e.MouseDevice.GetPosition(lv);
+            _lastPos = _startPos;
+            _selectedItem.Clear();
         }
         private static void lvElement_MouseMove(object sender, MouseEventArgs e)
         {
