@@ -18,16 +18,15 @@ namespace VeldeVo.CloudComponent.CustomControl
             base.OnRender(drawingContext);
             if (mDraggedElement != null)
             {
-                Win32.POINT mouseDownPos = default(Win32.POINT);
-                if (Win32.GetCursorPos(ref mouseDownPos))
+                Win32.POINT cursorPos = default(Win32.POINT);
+                if (Win32.GetCursorPos(ref cursorPos))
                 {
-                    Point point = this.PointFromScreen(new Point(mouseDownPos.X + 25, mouseDownPos.Y));
+                    Point point = this.PointFromScreen(new Point(cursorPos.X + 25, cursorPos.Y));
                     var w = mDraggedElement.ActualWidth;
                     var h = mDraggedElement.ActualHeight;
 
                     Rect rect = new Rect(point.X, point.Y, w, h);
                     drawingContext.PushOpacity(1.0);
-                    Brush brush = mDraggedElement.TryFindResource(SystemColors.HighlightBrushKey) as Brush;
                     drawingContext.DrawRectangle(
                         new VisualBrush(mDraggedElement),
                         new Pen(Brushes.Transparent, 0.0),
