@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using System.Globalization;
-using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 
@@ -34,14 +33,14 @@ namespace VeldeVo.CloudComponent
 
             if (value != null && value is string)
             {
-                string phoneNumber = value.ToString();
+                string text = value.ToString();
 
-                if (phoneNumber != string.Empty)
+                if (text != string.Empty)
                 {
                     const string para = @"^(a-z|A-Z|0-9)*[^~!@#$%^&*()']*$";
                   
 
-                       isSucess = System.Text.RegularExpressions.Regex.IsMatch(phoneNumber, para);
+                       isSucess = System.Text.RegularExpressions.Regex.IsMatch(text, para);
 
                     if (!isSucess)
                     {
@@ -82,8 +81,6 @@ namespace VeldeVo.CloudComponent
                     if (node is IInputElement)
                         if (((IInputElement)node).IsEnabled)
                         {
-                            var validationError = Validation.GetErrors(node).FirstOrDefault();
-
                             Keyboard.Focus((IInputElement)node);
 
                             return false;
