@@ -44,17 +44,17 @@ namespace VeldeVo.CloudComponent
         {
             string r = string.Empty;
             if (string.IsNullOrWhiteSpace(str)) return r;
-            foreach (char obj in str)
+            foreach (char ch in str)
             {
                 try
                 {
-                    ChineseChar chineseChar = new ChineseChar(obj);
-                    string t = chineseChar.Pinyins[0].ToString();
+                    ChineseChar chineseChar = new ChineseChar(ch);
+                    string t = chineseChar.Pinyins[0];
                     r += t.Substring(0, t.Length - 1);
                 }
                 catch
                 {
-                    r += obj.ToString();
+                    r += ch.ToString();
                 }
             }
             return r;
@@ -64,17 +64,17 @@ namespace VeldeVo.CloudComponent
         {
             string r = string.Empty;
             if (string.IsNullOrWhiteSpace(str)) return r;
-            foreach (char obj in str)
+            foreach (char ch in str)
             {
                 try
                 {
-                    ChineseChar chineseChar = new ChineseChar(obj);
-                    string t = chineseChar.Pinyins[0].ToString();
+                    ChineseChar chineseChar = new ChineseChar(ch);
+                    string t = chineseChar.Pinyins[0];
                     r += t.Substring(0, 1);
                 }
                 catch
                 {
-                    r += obj.ToString();
+                    r += ch.ToString();
                 }
             }
             return r;
