@@ -34,12 +34,12 @@ namespace VeldeVo.CloudComponent.CustomControl
     {
         public object Convert(object[] value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            CornerRadius rect = (CornerRadius)value[0];
-            GroupRadioButton border = value[1] as GroupRadioButton;
-            if (border.IsGroupFirst)
-                return new CornerRadius(rect.TopLeft, 0, 0, rect.BottomLeft);
-            if (border.IsGroupLast)
-                return new CornerRadius(0, rect.TopRight, rect.BottomRight, 0);
+            CornerRadius cornerRadius = (CornerRadius)value[0];
+            GroupRadioButton radioButton = value[1] as GroupRadioButton;
+            if (radioButton.IsGroupFirst)
+                return new CornerRadius(cornerRadius.TopLeft, 0, 0, cornerRadius.BottomLeft);
+            if (radioButton.IsGroupLast)
+                return new CornerRadius(0, cornerRadius.TopRight, cornerRadius.BottomRight, 0);
 
             return new CornerRadius(0);
         }
